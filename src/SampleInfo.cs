@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class SampleInfo : MonoBehaviour {
+	/// <summary>
+	/// OnGUI can run several times per frame, so this layout is rebuilt on each call.
+	/// </summary>
+	void OnGUI () {
+		GUILayout.Label("iTween can spin, shake, punch, move, handle audio, fade color and transparency \n" + "and much more with each task needing only one line of code.");
+		// Keeps the second label and the link button on one row.
+		GUILayout.BeginHorizontal();
+		GUILayout.Label("iTween works with C#, JavaScript and Boo. For full documentation and examples visit:");
+		if (GUILayout.Button("http://itween.pixelplacement.com")) Application.OpenURL("http://itween.pixelplacement.com");
+		GUILayout.EndHorizontal();
+	}
+}
