@@ -8,10 +8,10 @@ public class moregames : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// The handler is added once here and never removed in this script.
-		button.OnClick += moregamesg;
+		button.OnClick += OpenStore;
 	}
 	
-	void moregamesg () {
+	void OpenStore () {
 		Debug.Log("moregames!!!");
 		
 		

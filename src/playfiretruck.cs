@@ -8,10 +8,10 @@ public class playfiretruck : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// The button must be assigned in the inspector before Start runs.
-		button.OnClick += moregamesg;
+		button.OnClick += OpenStore;
 	}
 	
-	void moregamesg () {
+	void OpenStore () {
 		Debug.Log("moregames!!!");
 
 
